@@ -3,7 +3,6 @@ using AppKit;
 using ObjCRuntime;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
-using Tray_Mac;
 
 namespace Tray_Mac
 {
